@@ -35,6 +35,11 @@ public partial class LogWindow : Window
         mLogItems = (LogItemCollection)FindResource("LogMessages");
     }
 
+    public void AddLogMessage(string message, string details)
+    {
+        mLogItems.Add(new LogItem(message, details));
+    }
+
     private void buttonCloseLog_Click(object sender, RoutedEventArgs e)
     {
         // Always hides, whatever HideOnClose says.
